@@ -1,4 +1,3 @@
-using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
@@ -10,11 +9,8 @@ namespace MyGeocachingManager.Tests
 {
     public class CookieAwareWebClientTests
     {
-        /// <summary>
-        /// Serves two requests on loopback: the first answer sets a cookie and is gzipped, the
-        /// second echoes the Cookie header it got.
-        /// </summary>
-        private static string[] TwoRequests()
+        [Fact]
+        public void ACookieSetByTheFirstAnswerIsSentWithTheSecondRequest()
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
@@ -23,6 +19,7 @@ namespace MyGeocachingManager.Tests
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();
+            // The first answer sets a cookie and is gzipped, the second echoes the Cookie header it got.
             Task server = Task.Run(() =>
             {
                 HttpListenerContext first = listener.GetContext();
@@ -42,23 +39,15 @@ namespace MyGeocachingManager.Tests
             try
             {
                 CookieAwareWebClient client = new CookieAwareWebClient();
-                string[] answers = new string[] { client.DownloadString(prefix + "login"), client.DownloadString(prefix + "page") };
+
+                Assert.Equal("first page", client.DownloadString(prefix + "login"));
+                Assert.Equal("session=abc123", client.DownloadString(prefix + "page"));
                 server.Wait(5000);
-                return answers;
             }
             finally
             {
                 listener.Close();
             }
-        }
-
-        [Fact]
-        public void ACookieSetByTheFirstAnswerIsSentWithTheSecondRequest()
-        {
-            string[] answers = TwoRequests();
-
-            Assert.Equal("first page", answers[0]);
-            Assert.Equal("session=abc123", answers[1]);
         }
     }
 }

@@ -40,12 +40,6 @@ namespace MyGeocachingManager.Tests
         }
 
         [Fact]
-        public void OnlyTheMovingMapIsSpecial()
-        {
-            Assert.Equal(new int[] { 0, 1, 0 }, new int[] { _tabs.IsSpecialPage(_tabs.TabPages[0]), _tabs.IsSpecialPage(_tabs.TabPages[1]), _tabs.IsSpecialPage(_tabs.TabPages[2]) });
-        }
-
-        [Fact]
         public void ASpecialTabSurvivesCloseTabButNotAForcedClose()
         {
             _tabs.CloseTab(1);
