@@ -137,8 +137,8 @@ namespace MyGeocachingManager
         {
             
             // With a moving map tab present, tabs close from the last index down, so the remaining
-            // indices stay valid as tabs go. Otherwise all pages are dropped at once and the
-            // window is hidden.
+            // indices stay valid as tabs go. Otherwise all pages are dropped at once, disposed with
+            // their browsers, and the window is hidden.
             if (this.GetCacheMap() != null)
             {
                 for (int i = tabControlCD.TabCount - 1; i >= 0; i--)
@@ -148,7 +148,13 @@ namespace MyGeocachingManager
             }
             else
             {
+                TabPage[] pages = new TabPage[tabControlCD.TabCount];
+                ((System.Collections.ICollection)tabControlCD.TabPages).CopyTo(pages, 0);
                 tabControlCD.TabPages.Clear();
+                foreach (TabPage page in pages)
+                {
+                    page.Dispose();
+                }
                 this.Hide();
             }
         }

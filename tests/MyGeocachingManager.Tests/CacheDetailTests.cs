@@ -74,15 +74,17 @@ namespace MyGeocachingManager.Tests
         }
 
         [Fact]
-        public void CloseAllClearsTheTabsAndHidesTheWindow()
+        public void CloseAllClearsAndDisposesTheTabsAndHidesTheWindow()
         {
             Start.OpenCache(_window, 0);
             Start.OpenCache(_window, 1);
+            Control[] browsers = Detail.tabControlCD.TabPages.Cast<TabPage>().Select(p => p.Controls[0]).ToArray();
 
             Menu(4);
 
             Assert.Empty(TabTexts());
             Assert.False(Detail.Visible);
+            Assert.All(browsers, b => Assert.True(b.IsDisposed));
         }
 
         [Fact]
