@@ -34,10 +34,13 @@ namespace MyGeocachingManager {
             ListTextCoord textcoordlist = null;
             // Throws if the file does not exist.
             Stream stream = File.Open(file, FileMode.Open);
-            BinaryFormatter bFormatter = new BinaryFormatter();
-            bFormatter.Binder = new TextCoordBinder();
-            textcoordlist = (ListTextCoord)bFormatter.Deserialize(stream);
-            stream.Close();
+            try {
+                BinaryFormatter bFormatter = new BinaryFormatter();
+                bFormatter.Binder = new TextCoordBinder();
+                textcoordlist = (ListTextCoord)bFormatter.Deserialize(stream);
+            } finally {
+                stream.Close();
+            }
             return (textcoordlist);
         }
 

@@ -22,9 +22,9 @@ namespace MyGeocachingManager
         public TranslationManager(string filename)
         {
             _dicTranslations = new Dictionary<string, string>();
+            StreamReader reader = new StreamReader(filename, Encoding.Default, true);
             try
             {
-                StreamReader reader = new StreamReader(filename, Encoding.Default, true);
                 // A file shorter than three lines leaves the missing header fields null.
                 this._name = reader.ReadLine();
                 this._ename = reader.ReadLine();
@@ -44,12 +44,14 @@ namespace MyGeocachingManager
                         this._dicTranslations.Add(key, value);
                     }
                 }
-
-                reader.Close();
             }
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                reader.Close();
             }
             
         }
