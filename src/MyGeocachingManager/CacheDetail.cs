@@ -336,7 +336,7 @@ namespace MyGeocachingManager
             bool bNew = false;
             // Only the exact value "True" selects ToHTML. Anything else, including a missing key,
             // selects ToHTMLCloneGC.
-            if (ConfigurationManager.AppSettings["usenewnachenetails"] == "True")
+            if (ConfigurationManager.AppSettings["usenewcachedetails"] == "True")
             {
                 bNew = true;
             }
