@@ -50,8 +50,7 @@ namespace MyGeocachingManager
 
 
                 // One progress step per file, so Maximum equals the file count.
-                int totalseconds = this._listPQ.Count;
-                threadprogress.progressBar1.Maximum = totalseconds;
+                threadprogress.progressBar1.Maximum = this._listPQ.Count;
 
                 threadprogress.lblWait.Text = "";
 
@@ -61,9 +60,9 @@ namespace MyGeocachingManager
                     string filename = p.Value;
                     string fullfilename = dir + System.IO.Path.DirectorySeparatorChar + filename;
 
-                        // A failed download is ignored and the loop goes on to the next file. A
-                        // name resolving outside dir is skipped silently.
-                        try
+                    // A failed download is ignored and the loop goes on to the next file. A
+                    // name resolving outside dir is skipped silently.
+                    try
                     {
                         //download the file
                         if (IsInsideFolder(dir, fullfilename))

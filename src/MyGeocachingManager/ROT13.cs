@@ -10,7 +10,7 @@ namespace MyGeocachingManager {
             }
             char[] array = value.ToCharArray();
             for (int i = 0; i < array.Length; i++) {
-                int number = (int)array[i];
+                int number = array[i];
 
                 if (number >= 'a' && number <= 'z') {
                     // Letters after 'm' move back, so 'n' becomes 'a' and 'a' becomes 'n'.

@@ -28,13 +28,11 @@ namespace Tsp {
                 ds.ReadXml(fileName);
                 // reference to the table
                 DataRowCollection dr = ds.Tables[0].Rows;
-                int idx = 0;
 
                 // add point
                 foreach (DataRow row in dr) {
                     // Y is passed before X, parsed with the current culture.
                     this.Add(new City(null, Single.Parse(row["Y"].ToString()), Single.Parse(row["X"].ToString())));
-                    idx++;
                 }
             }
             finally {
